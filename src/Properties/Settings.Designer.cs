@@ -12,5 +12,14 @@ namespace CarSellSoft.Properties {
                 return defaultInstance;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
+        [global::System.Configuration.DefaultSettingValueAttribute("Server=localhost;Database=CarSellDB;User ID=carsell;Password=carsell;CharSet=utf8mb4")]
+        public string CarSellConnectionString {
+            get {
+                return ((string)(this["CarSellConnectionString"]));
+            }
+        }
     }
 }
