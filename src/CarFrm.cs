@@ -1,0 +1,11 @@
+namespace CarSellSoft
+{
+    public class CarFrm : TableFrm
+    {
+        public CarFrm() : base("TblCar", "شناسه ماشین", "نوع ماشین", "نام ماشین", "مدل", "رنگ", "پلاک",
+            "شماره شاسی", "شماره موتور", "کارکرد", "قیمت خرید", "توضیحات")
+        {
+            Text = "مشخصات ماشین";
+        }
+    }
+}
