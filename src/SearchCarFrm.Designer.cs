@@ -35,6 +35,7 @@ namespace CarSellSoft
             this.GridView_Car.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.GridView_Car.Location = new System.Drawing.Point(3, 39);
             this.GridView_Car.Name = "GridView_Car";
+            this.GridView_Car.ReadOnly = true;
             this.GridView_Car.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.GridView_Car.Size = new System.Drawing.Size(489, 415);
             this.GridView_Car.TabIndex = 24;

@@ -33,7 +33,14 @@ namespace CarSellSoft
             dbs.connect();
             GridView_Car.DataSource = dbs.select("Select * From TblCar");
             dbs.disconnect();
+            Headers();
+        }
 
+        /// <summary>
+        /// Each new table bound to the grid brings new columns, so the search sets them up again too.
+        /// </summary>
+        private void Headers()
+        {
             GridView_Car.Columns[1].HeaderText = "شناسه ماشین";
             GridView_Car.Columns[2].HeaderText = "نوع ماشین";
             GridView_Car.Columns[3].HeaderText = "نام ماشین";
@@ -66,6 +73,7 @@ namespace CarSellSoft
                                     " or shshasi like '%" + text + "%'" +
                                     " or shmotor like '%" + text + "%'");
             dbs.disconnect();
+            Headers();
         }
 
         private void GridView_Car_Click(object sender, EventArgs e)
