@@ -112,6 +112,7 @@ namespace CarSellSoft
             this.btn_exit.Name = "btn_exit";
             this.btn_exit.Size = new System.Drawing.Size(47, 45);
             this.btn_exit.Text = "خروج";
+            this.btn_exit.Click += new System.EventHandler(this.btn_exit_Click);
             // 
             // MainFrm
             // 

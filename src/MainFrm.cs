@@ -59,5 +59,10 @@ namespace CarSellSoft
             fm.MdiParent = this;
             fm.Show();
         }
+
+        private void btn_exit_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
     }
 }
