@@ -17,7 +17,7 @@ CREATE TABLE IF NOT EXISTS TblCar (
   shmotor VARCHAR(50),
   karkard INT,
   price_buy BIGINT,
-  tozihat VARCHAR(200)
+  price_sell BIGINT
 );
 
 CREATE TABLE IF NOT EXISTS TblBuyer (

@@ -21,7 +21,7 @@ namespace CarSellSoft
             type = GridView_Car[2, GridView_Car.CurrentRow.Index].Value.ToString();
             name = GridView_Car[3, GridView_Car.CurrentRow.Index].Value.ToString();
             price_buy = GridView_Car[10, GridView_Car.CurrentRow.Index].Value.ToString();
-            price_sell = GridView_Car[10, GridView_Car.CurrentRow.Index].Value.ToString();
+            price_sell = GridView_Car[11, GridView_Car.CurrentRow.Index].Value.ToString();
         }
 
         /// <summary>

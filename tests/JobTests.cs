@@ -24,7 +24,7 @@ public class JobTests
 
     static JobTests()
     {
-        Sql("Insert Into TblCar (shcar, type_car, name_car, price_buy) Values (@p0, N'سواری', N'پژو', 1250000), (@p1, N'وانت', N'نیسان', 5);" +
+        Sql("Insert Into TblCar (shcar, type_car, name_car, price_buy, price_sell) Values (@p0, N'سواری', N'پژو', 1250000, 1400000), (@p1, N'وانت', N'نیسان', 5, 6);" +
             " Insert Into TblSeller (name) Values (@p0); Insert Into TblBuyer (name) Values (@p0)", tag, tag + "b");
     }
 
@@ -94,7 +94,7 @@ public class JobTests
         Assert.Equal("1,250,000", grid[10, 0].FormattedValue);
 
         Call(fm, "GridView_Car_Click");
-        Assert.Equal(new[] { tag, "سواری", "پژو", "1250000" }, new[] { fm.shcar, fm.type, fm.name, fm.price_buy });
+        Assert.Equal(new[] { tag, "سواری", "پژو", "1250000", "1400000" }, new[] { fm.shcar, fm.type, fm.name, fm.price_buy, fm.price_sell });
         Call(fm, "GridView_Car_DoubleClick");
         Assert.True(fm.IsDisposed);
     }
