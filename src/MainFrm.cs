@@ -10,7 +10,7 @@ namespace CarSellSoft
             InitializeComponent();
         }
 
-        private void MasterFrm_Load(object sender, EventArgs e)
+        private void MainFrm_Load(object sender, EventArgs e)
         {
             
         }
