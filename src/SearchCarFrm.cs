@@ -14,7 +14,7 @@ namespace CarSellSoft
         /// Copies the current row into the public fields the caller reads after closing. Cells are
         /// read by position, and a null current row or null cell throws.
         /// </summary>
-        public void RowIndex()
+        public void CopyCurrentRow()
         {
             id = GridView_Car[0, GridView_Car.CurrentRow.Index].Value.ToString();
             shcar = GridView_Car[1, GridView_Car.CurrentRow.Index].Value.ToString();
@@ -81,7 +81,7 @@ namespace CarSellSoft
             try
             {
                 // Throws with no current row; the fields then keep earlier values.
-                RowIndex();
+                CopyCurrentRow();
             }
             catch (Exception)
             {
