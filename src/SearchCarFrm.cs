@@ -97,8 +97,7 @@ namespace CarSellSoft
                 {
                     // 1250000 shows as 1,250,000 and 1234.5 as 1,234.5. Values that fail to parse
                     // keep their raw text.
-                    double f = double.Parse(e.Value.ToString());
-                    e.Value = f.ToString("#,##0.##");
+                    e.Value = double.Parse(e.Value.ToString()).ToString("#,##0.##");
                 }
             }
             catch (Exception)
